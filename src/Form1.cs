@@ -199,12 +199,12 @@ namespace SystemBeepRecorder
 
         public void PlayNote(int frequency, int duration)
         {
-            Note note = new Note((Tone)frequency, duration);
+            Note note = new Note(Tone.OTHER, duration) { Frequency = frequency };
             this.tbFrequency.Text = note.Frequency.ToString();
             this.tbDuration.Text = note.NoteDuration.ToString();
             if (this.cbRecord.Checked)
             {
-                this.oMusicSheet.NoteList.Insert(this.tbMusicSheet.Value, new Note((Tone)frequency, duration));
+                this.oMusicSheet.NoteList.Insert(this.tbMusicSheet.Value, new Note(Tone.OTHER, duration) { Frequency = frequency });
                 this.tbMusicSheet.Maximum++;
                 this.tbMusicSheet.Value++;
             }
