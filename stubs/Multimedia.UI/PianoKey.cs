@@ -63,15 +63,14 @@ namespace Multimedia.UI
         {
             base.OnPaint(e);
             Rectangle bounds = new Rectangle(0, 0, this.Width - 1, this.Height - 1);
+            if (this.Shape == PianoKeyShape.Square)
+            {
+                bounds.Height = bounds.Width;
+            }
             using (Brush fill = new SolidBrush(m_Pressed ? m_KeyOnColor : m_KeyOffColor))
             {
                 switch (this.Shape)
                 {
-                    case PianoKeyShape.Square:
-                        bounds.Height = bounds.Width;
-                        e.Graphics.FillRectangle(fill, bounds);
-                        e.Graphics.DrawRectangle(Pens.Black, bounds);
-                        break;
                     case PianoKeyShape.Triangle:
                         Point[] corners = { new Point(bounds.Width / 2, 0), new Point(bounds.Right, bounds.Bottom), new Point(0, bounds.Bottom) };
                         e.Graphics.FillPolygon(fill, corners);
