@@ -352,6 +352,10 @@ namespace SystemBeepRecorder
             xmlSerializer = null;
             this.tbTitle.Text = this.oMusicSheet.Title;
             this.tbMusicSheet.Maximum = this.oMusicSheet.NoteList.Count;
+            if (this.tbMusicSheet.Value > this.tbMusicSheet.Maximum)
+            {
+                this.tbMusicSheet.Value = this.tbMusicSheet.Maximum;
+            }
             this.CheckButtons();
         }
 
@@ -495,6 +499,10 @@ namespace SystemBeepRecorder
                 }
                 this.oMusicSheet.NoteList = list;
                 this.tbMusicSheet.Maximum--;
+                if (this.tbMusicSheet.Value > this.tbMusicSheet.Maximum)
+                {
+                    this.tbMusicSheet.Value = this.tbMusicSheet.Maximum;
+                }
             }
         }
 

@@ -179,6 +179,26 @@ namespace SystemBeepRecorder.Tests
         }
 
         [Fact]
+        public void RecordingGoesOnAfterTheSheetGetsShorter()
+        {
+            Record(form.piano_A4, form.piano_C6, form.piano_G4);
+            Ui.Click(form.btnDelete);
+            Record(form.piano_F4);
+            Assert.Equal(new[] { 440, 1047, 349 }, Frequencies());
+
+            string file = Path.Combine(folder, "one.xml");
+            using (Form1 saved = new Form1())
+            {
+                saved.cbRecord.Checked = true;
+                Ui.Click(saved.piano_B6);
+                Ui.Choose(saved.SaveFileDialog1, file);
+            }
+            Ui.Choose(form.OpenFileDialog1, file);
+            Record(form.piano_F4);
+            Assert.Equal(new[] { 1976, 349 }, Frequencies());
+        }
+
+        [Fact]
         public void PlaybackWaitsOutEachRest()
         {
             form.tbDuration.Text = "150";
