@@ -177,7 +177,20 @@ namespace SystemBeepRecorder
 
         public void PlayKey(Tone frequency)
         {
-            Note note = new Note(frequency, Conversions.ToInteger(this.tbDuration.Text));
+            int duration = -1;
+            try
+            {
+                duration = Conversions.ToInteger(this.tbDuration.Text);
+            }
+            catch (Exception)
+            {
+            }
+            if (duration <= 0)
+            {
+                Interaction.MsgBox("There was an error with your duration setting", MsgBoxStyle.Exclamation, null);
+                return;
+            }
+            Note note = new Note(frequency, duration);
             this.tbFrequency.Text = note.Frequency.ToString();
             this.tbDuration.Text = note.NoteDuration.ToString();
             if (this.cbRecord.Checked)
@@ -346,8 +359,19 @@ namespace SystemBeepRecorder
         {
             FileStream fileStream = new FileStream(this.OpenFileDialog1.FileName, FileMode.Open);
             XmlSerializer xmlSerializer = new XmlSerializer(typeof(MusicSheet));
-            this.oMusicSheet = (MusicSheet)xmlSerializer.Deserialize(fileStream);
-            fileStream.Close();
+            try
+            {
+                this.oMusicSheet = (MusicSheet)xmlSerializer.Deserialize(fileStream);
+            }
+            catch (Exception)
+            {
+                Interaction.MsgBox("There was an error with your file", MsgBoxStyle.Exclamation, null);
+                return;
+            }
+            finally
+            {
+                fileStream.Close();
+            }
             fileStream = null;
             xmlSerializer = null;
             this.tbTitle.Text = this.oMusicSheet.Title;
@@ -401,7 +425,7 @@ namespace SystemBeepRecorder
                 Interaction.MsgBox("There was an error with your duration setting", MsgBoxStyle.Exclamation, null);
                 num2 = -1;
             }
-            if (num > 0 && num2 > 0)
+            if (num > 36 && num <= 32767 && num2 > 0)
             {
                 this.PlayNote(num, num2);
             }
@@ -418,9 +442,24 @@ namespace SystemBeepRecorder
                     Note current = enumerator.Current;
                     if (num == this.tbMusicSheet.Value)
                     {
+                        int frequency = -1;
+                        int duration = -1;
+                        try
+                        {
+                            frequency = Conversions.ToInteger(this.tbFrequency.Text);
+                            duration = Conversions.ToInteger(this.tbDuration.Text);
+                        }
+                        catch (Exception)
+                        {
+                        }
+                        if ((frequency != 0 && (frequency < 37 || frequency > 32767)) || duration <= 0)
+                        {
+                            Interaction.MsgBox("There was an error with your frequency or duration", MsgBoxStyle.Exclamation, null);
+                            return;
+                        }
                         current.NoteTone = Tone.OTHER;
-                        current.Frequency = Conversions.ToInteger(this.tbFrequency.Text);
-                        current.NoteDuration = Conversions.ToInteger(this.tbDuration.Text);
+                        current.Frequency = frequency;
+                        current.NoteDuration = duration;
                         return;
                     }
                     checked
@@ -498,7 +537,7 @@ namespace SystemBeepRecorder
                     ((IDisposable)enumerator).Dispose();
                 }
                 this.oMusicSheet.NoteList = list;
-                this.tbMusicSheet.Maximum--;
+                this.tbMusicSheet.Maximum = list.Count;
                 if (this.tbMusicSheet.Value > this.tbMusicSheet.Maximum)
                 {
                     this.tbMusicSheet.Value = this.tbMusicSheet.Maximum;

@@ -57,6 +57,10 @@ namespace SystemBeepRecorder.Tests
             Ui.Click(form.piano_C6);
             Assert.Equal("1047", form.tbFrequency.Text);
             Assert.Equal("250", form.tbDuration.Text);
+
+            form.tbDuration.Text = "";
+            Assert.Equal("There was an error with your duration setting", Ui.MessageBoxOf(() => Ui.Click(form.piano_A4)));
+            Assert.Equal("1047", form.tbFrequency.Text);
         }
 
         [Fact]
@@ -96,6 +100,10 @@ namespace SystemBeepRecorder.Tests
             form.tbFrequency.Text = "500";
             form.tbDuration.Text = "long";
             Assert.Equal("There was an error with your duration setting", Ui.MessageBoxOf(() => Ui.Click(form.btnPlayNote)));
+            // The speaker can't sound a frequency below 37 Hz.
+            form.tbFrequency.Text = "20";
+            form.tbDuration.Text = "200";
+            Ui.Click(form.btnPlayNote);
             Assert.Empty(Ui.SheetOf(form).NoteList);
         }
 
@@ -166,6 +174,14 @@ namespace SystemBeepRecorder.Tests
             form.tbFrequency.Text = "700";
             Ui.Click(form.btnOverwrite);
             Assert.Equal(new[] { 600, 1047 }, Frequencies());
+
+            form.tbMusicSheet.Value = 1;
+            foreach (string frequency in new[] { "", "20" })
+            {
+                form.tbFrequency.Text = frequency;
+                Assert.Equal("There was an error with your frequency or duration", Ui.MessageBoxOf(() => Ui.Click(form.btnOverwrite)));
+            }
+            Assert.Equal(new[] { 600, 1047 }, Frequencies());
         }
 
         [Fact]
@@ -173,6 +189,11 @@ namespace SystemBeepRecorder.Tests
         {
             Record(form.piano_A4, form.piano_C6, form.piano_G4);
             form.tbMusicSheet.Value = 2;
+            Ui.Click(form.btnDelete);
+            Assert.Equal(new[] { 440, 392 }, Frequencies());
+            Assert.Equal(2, form.tbMusicSheet.Maximum);
+
+            form.tbMusicSheet.Value = 0;
             Ui.Click(form.btnDelete);
             Assert.Equal(new[] { 440, 392 }, Frequencies());
             Assert.Equal(2, form.tbMusicSheet.Maximum);
@@ -281,6 +302,10 @@ namespace SystemBeepRecorder.Tests
             Record(form.btnAddPause);
             Ui.Choose(form.SaveFileDialog1, file);
             Assert.Equal(new byte[] { 0, 0, 0xB8, 0x01, 100, 0, 1, 0, 0, 0, 200, 0 }, File.ReadAllBytes(file));
+
+            // Load reads XML sheets only.
+            Assert.Equal("There was an error with your file", Ui.MessageBoxOf(() => Ui.Choose(form.OpenFileDialog1, file)));
+            Assert.Equal(new[] { 440, 0 }, Frequencies());
         }
 
         [Fact]
