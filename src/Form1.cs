@@ -425,7 +425,7 @@ namespace SystemBeepRecorder
                 Interaction.MsgBox("There was an error with your duration setting", MsgBoxStyle.Exclamation, null);
                 num2 = -1;
             }
-            if (num > 36 && num <= 32767 && num2 > 0)
+            if (num >= 37 && num <= 32767 && num2 > 0)
             {
                 this.PlayNote(num, num2);
             }
