@@ -1,7 +1,6 @@
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
@@ -264,26 +263,14 @@ namespace SystemBeepRecorder
         {
             if (this.oMusicSheet.NoteList.Count > 0)
             {
-                checked
+                Note[] tune = new Note[this.oMusicSheet.NoteList.Count];
+                int index = 0;
+                foreach (Note note in this.oMusicSheet.NoteList)
                 {
-                    Note[] array = new Note[this.oMusicSheet.NoteList.Count - 1 + 1];
-                    int num = 0;
-                    IEnumerator<Note> enumerator = this.oMusicSheet.NoteList.GetEnumerator();
-                    try
-                    {
-                        while (enumerator.MoveNext())
-                        {
-                            Note current = enumerator.Current;
-                            array[num] = current;
-                            num++;
-                        }
-                    }
-                    finally
-                    {
-                        ((IDisposable)enumerator).Dispose();
-                    }
-                    Form1.Play(array);
+                    tune[index] = note;
+                    index++;
                 }
+                Form1.Play(tune);
             }
         }
 
@@ -308,36 +295,25 @@ namespace SystemBeepRecorder
             {
                 if (Strings.InStr(this.SaveFileDialog1.FileName, ".fdl", CompareMethod.Text) > 0)
                 {
-                    List<byte> list = new List<byte>();
-                    IEnumerator<Note> enumerator = this.oMusicSheet.NoteList.GetEnumerator();
-                    try
+                    List<byte> bytes = new List<byte>();
+                    foreach (Note note in this.oMusicSheet.NoteList)
                     {
-                        while (enumerator.MoveNext())
+                        short frequency = short.Parse(Conversions.ToString(note.Frequency));
+                        short duration = short.Parse(Conversions.ToString(note.NoteDuration));
+                        if (frequency > 0)
                         {
-                            Note current = enumerator.Current;
-                            short value = 0;
-                            short value2 = 0;
-                            value = short.Parse(Conversions.ToString(current.Frequency));
-                            value2 = short.Parse(Conversions.ToString(current.NoteDuration));
-                            if (value > 0)
-                            {
-                                list.AddRange(BitConverter.GetBytes(short.Parse(Conversions.ToString(0))));
-                            }
-                            else
-                            {
-                                list.AddRange(BitConverter.GetBytes(short.Parse(Conversions.ToString(1))));
-                            }
-                            list.AddRange(BitConverter.GetBytes(value));
-                            list.AddRange(BitConverter.GetBytes(value2));
+                            bytes.AddRange(BitConverter.GetBytes((short)0));
                         }
+                        else
+                        {
+                            bytes.AddRange(BitConverter.GetBytes((short)1));
+                        }
+                        bytes.AddRange(BitConverter.GetBytes(frequency));
+                        bytes.AddRange(BitConverter.GetBytes(duration));
                     }
-                    finally
-                    {
-                        ((IDisposable)enumerator).Dispose();
-                    }
-                    byte[] array = list.ToArray();
+                    byte[] data = bytes.ToArray();
                     FileStream fileStream = new FileStream(this.SaveFileDialog1.FileName, FileMode.Create);
-                    fileStream.Write(array, 0, array.Length);
+                    fileStream.Write(data, 0, data.Length);
                     fileStream.Close();
                     return;
                 }
@@ -345,8 +321,6 @@ namespace SystemBeepRecorder
                 FileStream fileStream2 = new FileStream(this.SaveFileDialog1.FileName, FileMode.Create);
                 xmlSerializer.Serialize(fileStream2, this.oMusicSheet);
                 fileStream2.Close();
-                fileStream2 = null;
-                xmlSerializer = null;
             }
         }
 
@@ -372,8 +346,6 @@ namespace SystemBeepRecorder
             {
                 fileStream.Close();
             }
-            fileStream = null;
-            xmlSerializer = null;
             this.tbTitle.Text = this.oMusicSheet.Title;
             this.tbMusicSheet.Maximum = this.oMusicSheet.NoteList.Count;
             if (this.tbMusicSheet.Value > this.tbMusicSheet.Maximum)
@@ -405,72 +377,60 @@ namespace SystemBeepRecorder
 
         private void btnPlayNote_Click(object sender, System.EventArgs e)
         {
-            int num;
+            int frequency;
             try
             {
-                num = Conversions.ToInteger(this.tbFrequency.Text);
+                frequency = Conversions.ToInteger(this.tbFrequency.Text);
             }
             catch (Exception)
             {
                 Interaction.MsgBox("There was an error with your frequency", MsgBoxStyle.Exclamation, null);
-                num = -1;
+                frequency = -1;
             }
-            int num2;
+            int duration;
             try
             {
-                num2 = Conversions.ToInteger(this.tbDuration.Text);
+                duration = Conversions.ToInteger(this.tbDuration.Text);
             }
             catch (Exception)
             {
                 Interaction.MsgBox("There was an error with your duration setting", MsgBoxStyle.Exclamation, null);
-                num2 = -1;
+                duration = -1;
             }
-            if (num >= 37 && num <= 32767 && num2 > 0)
+            if (frequency >= 37 && frequency <= 32767 && duration > 0)
             {
-                this.PlayNote(num, num2);
+                this.PlayNote(frequency, duration);
             }
         }
 
         private void btnOverwrite_Click(object sender, System.EventArgs e)
         {
-            int num = 1;
-            IEnumerator<Note> enumerator = this.oMusicSheet.NoteList.GetEnumerator();
-            try
+            int position = 1;
+            foreach (Note note in this.oMusicSheet.NoteList)
             {
-                while (enumerator.MoveNext())
+                if (position == this.tbMusicSheet.Value)
                 {
-                    Note current = enumerator.Current;
-                    if (num == this.tbMusicSheet.Value)
+                    int frequency = -1;
+                    int duration = -1;
+                    try
                     {
-                        int frequency = -1;
-                        int duration = -1;
-                        try
-                        {
-                            frequency = Conversions.ToInteger(this.tbFrequency.Text);
-                            duration = Conversions.ToInteger(this.tbDuration.Text);
-                        }
-                        catch (Exception)
-                        {
-                        }
-                        if ((frequency != 0 && (frequency < 37 || frequency > 32767)) || duration <= 0)
-                        {
-                            Interaction.MsgBox("There was an error with your frequency or duration", MsgBoxStyle.Exclamation, null);
-                            return;
-                        }
-                        current.NoteTone = Tone.OTHER;
-                        current.Frequency = frequency;
-                        current.NoteDuration = duration;
+                        frequency = Conversions.ToInteger(this.tbFrequency.Text);
+                        duration = Conversions.ToInteger(this.tbDuration.Text);
+                    }
+                    catch (Exception)
+                    {
+                    }
+                    if ((frequency != 0 && (frequency < 37 || frequency > 32767)) || duration <= 0)
+                    {
+                        Interaction.MsgBox("There was an error with your frequency or duration", MsgBoxStyle.Exclamation, null);
                         return;
                     }
-                    checked
-                    {
-                        num++;
-                    }
+                    note.NoteTone = Tone.OTHER;
+                    note.Frequency = frequency;
+                    note.NoteDuration = duration;
+                    return;
                 }
-            }
-            finally
-            {
-                ((IDisposable)enumerator).Dispose();
+                position++;
             }
         }
 
@@ -478,33 +438,21 @@ namespace SystemBeepRecorder
         {
             if (this.oMusicSheet.NoteList.Count > 0)
             {
-                Note[] tune;
-                checked
+                int position = 1;
+                foreach (Note note in this.oMusicSheet.NoteList)
                 {
-                    int num = 1;
-                    IEnumerator<Note> enumerator = this.oMusicSheet.NoteList.GetEnumerator();
-                    try
+                    if (position == this.tbMusicSheet.Value)
                     {
-                        while (enumerator.MoveNext())
+                        this.tbFrequency.Text = Conversions.ToString(note.Frequency);
+                        this.tbDuration.Text = Conversions.ToString(note.NoteDuration);
+                        Note[] tune = new Note[]
                         {
-                            Note current = enumerator.Current;
-                            if (num == this.tbMusicSheet.Value)
-                            {
-                                this.tbFrequency.Text = Conversions.ToString(current.Frequency);
-                                this.tbDuration.Text = Conversions.ToString(current.NoteDuration);
-                                Note[] array = new Note[1];
-                                array[0] = current;
-                                tune = array;
-                                Form1.Play(tune);
-                                break;
-                            }
-                            num++;
-                        }
+                            note
+                        };
+                        Form1.Play(tune);
+                        break;
                     }
-                    finally
-                    {
-                        ((IDisposable)enumerator).Dispose();
-                    }
+                    position++;
                 }
             }
             this.CheckDuration();
@@ -514,30 +462,18 @@ namespace SystemBeepRecorder
         {
             if (this.oMusicSheet.NoteList.Count > 0)
             {
-                List<Note> list = new List<Note>();
-                int num = 1;
-                IEnumerator<Note> enumerator = this.oMusicSheet.NoteList.GetEnumerator();
-                try
+                List<Note> kept = new List<Note>();
+                int position = 1;
+                foreach (Note note in this.oMusicSheet.NoteList)
                 {
-                    while (enumerator.MoveNext())
+                    if (position != this.tbMusicSheet.Value)
                     {
-                        Note current = enumerator.Current;
-                        if (num != this.tbMusicSheet.Value)
-                        {
-                            list.Add(current);
-                        }
-                        checked
-                        {
-                            num++;
-                        }
+                        kept.Add(note);
                     }
+                    position++;
                 }
-                finally
-                {
-                    ((IDisposable)enumerator).Dispose();
-                }
-                this.oMusicSheet.NoteList = list;
-                this.tbMusicSheet.Maximum = list.Count;
+                this.oMusicSheet.NoteList = kept;
+                this.tbMusicSheet.Maximum = kept.Count;
                 if (this.tbMusicSheet.Value > this.tbMusicSheet.Maximum)
                 {
                     this.tbMusicSheet.Value = this.tbMusicSheet.Maximum;
@@ -711,113 +647,95 @@ namespace SystemBeepRecorder
 
         public void CheckComboBox()
         {
-            int num = -1;
+            int duration = -1;
             object selectedItem = this.ComboBox1.SelectedItem;
             if (Operators.ConditionalCompareObjectEqual(selectedItem, "WHOLE", false))
             {
-                num = 1600;
+                duration = 1600;
             }
             else if (Operators.ConditionalCompareObjectEqual(selectedItem, "HALF", false))
             {
-                num = 800;
+                duration = 800;
             }
             else if (Operators.ConditionalCompareObjectEqual(selectedItem, "QUARTER", false))
             {
-                num = 400;
+                duration = 400;
             }
             else if (Operators.ConditionalCompareObjectEqual(selectedItem, "8TH", false))
             {
-                num = 200;
+                duration = 200;
             }
             else if (Operators.ConditionalCompareObjectEqual(selectedItem, "16TH", false))
             {
-                num = 100;
+                duration = 100;
             }
             else if (Operators.ConditionalCompareObjectEqual(selectedItem, "32ND", false))
             {
-                num = 50;
+                duration = 50;
             }
             else if (Operators.ConditionalCompareObjectEqual(selectedItem, "64TH", false))
             {
-                num = 25;
+                duration = 25;
             }
-            if (num > 0)
+            if (duration > 0)
             {
-                this.tbDuration.Text = num.ToString();
+                this.tbDuration.Text = duration.ToString();
             }
         }
 
         public void CheckDuration()
         {
-            int num = -1;
-            string text;
+            int duration = -1;
             try
             {
-                num = Conversions.ToInteger(this.tbDuration.Text);
+                duration = Conversions.ToInteger(this.tbDuration.Text);
             }
             catch (Exception)
             {
             }
-            text = "OTHER";
-            string left = num.ToString();
-            if (Operators.CompareString(left, "25", false) == 0)
+            string durationName;
+            string durationText = duration.ToString();
+            if (Operators.CompareString(durationText, "25", false) == 0)
             {
-                text = "64TH";
+                durationName = "64TH";
             }
-            else if (Operators.CompareString(left, "50", false) == 0)
+            else if (Operators.CompareString(durationText, "50", false) == 0)
             {
-                text = "32ND";
+                durationName = "32ND";
             }
-            else if (Operators.CompareString(left, "100", false) == 0)
+            else if (Operators.CompareString(durationText, "100", false) == 0)
             {
-                text = "16TH";
+                durationName = "16TH";
             }
-            else if (Operators.CompareString(left, "200", false) == 0)
+            else if (Operators.CompareString(durationText, "200", false) == 0)
             {
-                text = "8TH";
+                durationName = "8TH";
             }
-            else if (Operators.CompareString(left, "400", false) == 0)
+            else if (Operators.CompareString(durationText, "400", false) == 0)
             {
-                text = "QUARTER";
+                durationName = "QUARTER";
             }
-            else if (Operators.CompareString(left, "800", false) == 0)
+            else if (Operators.CompareString(durationText, "800", false) == 0)
             {
-                text = "HALF";
+                durationName = "HALF";
             }
-            else if (Operators.CompareString(left, "1600", false) == 0)
+            else if (Operators.CompareString(durationText, "1600", false) == 0)
             {
-                text = "WHOLE";
+                durationName = "WHOLE";
             }
             else
             {
-                text = "OTHER";
+                durationName = "OTHER";
             }
-            int num2 = 0;
-            checked
+            int index = 0;
+            foreach (object item in this.ComboBox1.Items)
             {
-                IEnumerator enumerator = this.ComboBox1.Items.GetEnumerator();
-                try
+                if (Operators.CompareString(Conversions.ToString(item), durationName, false) == 0)
                 {
-                    while (enumerator.MoveNext())
-                    {
-                        object current = enumerator.Current;
-                        string left2 = Conversions.ToString(current);
-                        if (Operators.CompareString(left2, text, false) == 0)
-                        {
-                            this.ComboBox1.SelectedIndex = num2;
-                            break;
-                        }
-                        num2++;
-                    }
+                    this.ComboBox1.SelectedIndex = index;
+                    break;
                 }
-                finally
-                {
-                    IDisposable disposable = enumerator as IDisposable;
-                    if (disposable != null)
-                    {
-                        disposable.Dispose();
-                    }
-                }
+                index++;
             }
         }
 
