@@ -651,31 +651,31 @@ namespace SystemBeepRecorder
             object selectedItem = this.ComboBox1.SelectedItem;
             if (Operators.ConditionalCompareObjectEqual(selectedItem, "WHOLE", false))
             {
-                duration = 1600;
+                duration = (int)Duration.WHOLE;
             }
             else if (Operators.ConditionalCompareObjectEqual(selectedItem, "HALF", false))
             {
-                duration = 800;
+                duration = (int)Duration.HALF;
             }
             else if (Operators.ConditionalCompareObjectEqual(selectedItem, "QUARTER", false))
             {
-                duration = 400;
+                duration = (int)Duration.QUARTER;
             }
             else if (Operators.ConditionalCompareObjectEqual(selectedItem, "8TH", false))
             {
-                duration = 200;
+                duration = (int)Duration.EIGHTH;
             }
             else if (Operators.ConditionalCompareObjectEqual(selectedItem, "16TH", false))
             {
-                duration = 100;
+                duration = (int)Duration.SIXTEENTH;
             }
             else if (Operators.ConditionalCompareObjectEqual(selectedItem, "32ND", false))
             {
-                duration = 50;
+                duration = (int)Duration.THIRTYSECOND;
             }
             else if (Operators.ConditionalCompareObjectEqual(selectedItem, "64TH", false))
             {
-                duration = 25;
+                duration = (int)Duration.SIXTYFOURTH;
             }
             if (duration > 0)
             {
