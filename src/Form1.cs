@@ -28,9 +28,8 @@ namespace SystemBeepRecorder
 
         protected static void Play(Note[] tune)
         {
-            for (int index = 0; index < tune.Length; index++)
+            foreach (Note note in tune)
             {
-                Note note = tune[index];
                 if (note.NoteTone == Tone.REST || (note.NoteTone == Tone.OTHER && note.Frequency == 0))
                 {
                     Thread.Sleep(note.NoteDuration);
