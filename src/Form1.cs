@@ -262,14 +262,7 @@ namespace SystemBeepRecorder
         {
             if (this.oMusicSheet.NoteList.Count > 0)
             {
-                Note[] tune = new Note[this.oMusicSheet.NoteList.Count];
-                int index = 0;
-                foreach (Note note in this.oMusicSheet.NoteList)
-                {
-                    tune[index] = note;
-                    index++;
-                }
-                Form1.Play(tune);
+                Form1.Play(this.oMusicSheet.NoteList.ToArray());
             }
         }
 
